@@ -1,0 +1,7 @@
+namespace TabExample
+{
+    using System.Windows;
+    public partial class App : Application
+    {
+    }
+}
