@@ -7,9 +7,6 @@ using System.Collections.Generic;
 
 namespace TabExample
 {
-    using System.Windows;
-    using System.Windows.Controls;
-
     using Telerik.Windows.Controls.Navigation;
 
     /// <summary>
